@@ -109,7 +109,7 @@ namespace mBotAcTools
         public const int fa_boxes = 0xF468;
         public const int fa_braille = 0xF2A1;
         public const int fa_brain = 0xF5DC;
-        public const int fa_bread_slice = 0xF7ED;
+        public const int fa_bread_slice = 0xF7EC;
         public const int fa_briefcase = 0xF0B1;
         public const int fa_briefcase_medical = 0xF469;
         public const int fa_broadcast_tower = 0xF519;
